@@ -39,5 +39,15 @@ namespace NETSpeedBoost6.Tests
 
             Assert.Equal(new[] { "Error" }, captions);
         }
+
+        [Fact]
+        public void ApplyOptimizationWarnsOnceWhenItsKeyIsMissing()
+        {
+            Host.Reset("5.0", null);
+
+            var captions = Host.Run(() => Common.ApplyOptimization(1500, 64240.0, 128, false), Host.Close);
+
+            Assert.Equal(new[] { "Error" }, captions);
+        }
     }
 }

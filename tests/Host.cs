@@ -71,7 +71,7 @@ namespace NETSpeedBoost6.Tests
             return captions;
         }
 
-        // Message boxes and the two notes are answered by closing them.
+        // A message box is answered by closing it.
         internal static void Close(Form form)
         {
             form.DialogResult = DialogResult.OK;

@@ -8,7 +8,7 @@ namespace NETSpeedBoost6.My
     using System.Windows.Forms;
 
     [StandardModule, HideModuleName, CompilerGenerated]
-    internal sealed class MyProject
+    internal static class MyProject
     {
         // Fields
         private static readonly MyForms m_MyFormsObjectProvider = new MyForms();

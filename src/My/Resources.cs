@@ -9,7 +9,7 @@ namespace NETSpeedBoost6.My.Resources
     using System.Runtime.CompilerServices;
 
     [StandardModule, DebuggerNonUserCode, CompilerGenerated, HideModuleName]
-    internal sealed class Resources
+    internal static class Resources
     {
         // Fields
         private static ResourceManager resourceMan;
