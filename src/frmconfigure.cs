@@ -363,12 +363,13 @@ namespace NETSpeedBoost6
 				// Opened writable although only read here; if the key is missing OpenSubKey
 				// returns null, GetValue then throws, and the catch below turns that into the same
 				// administrator-rights message.
-				registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Class\\NetTrans\\0001", true);
 				try
 				{
+					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Class\\NetTrans\\0001", true);
 					// A missing value yields the empty default, not an error, so the box shows
 					// blank and OK will refuse it.
 					text = Conversions.ToString(registryKey.GetValue("MaxMTU", ""));
+					registryKey.Close();
 				}
 				catch (Exception projectError)
 				{
@@ -380,12 +381,13 @@ namespace NETSpeedBoost6
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
-				// This reuses the variable without closing the previous key, so only the last key
-				// opened is closed below.
-				registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\VxD\\MSTCP", true);
+				// This reuses the variable; each of the first two reads closes its own key, and the
+				// last key opened is closed below.
 				try
 				{
+					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\VxD\\MSTCP", true);
 					text2 = Conversions.ToString(registryKey.GetValue("DefaultRcvWindow", ""));
+					registryKey.Close();
 				}
 				catch (Exception projectError2)
 				{
@@ -395,9 +397,9 @@ namespace NETSpeedBoost6
 					ProjectData.ClearProjectError();
 				}
 				// Receive window and TTL live under the same key, opened a second time here.
-				registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\VxD\\MSTCP", true);
 				try
 				{
+					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\VxD\\MSTCP", true);
 					text3 = Conversions.ToString(registryKey.GetValue("DefaultTTL", ""));
 				}
 				catch (Exception projectError3)
@@ -411,10 +413,11 @@ namespace NETSpeedBoost6
 			else if (Operators.CompareString(Common.OS_Version(), "Windows NT 3.51", false) == 0 | Operators.CompareString(Common.OS_Version(), "Windows NT 4.0", false) == 0 | Operators.CompareString(Common.OS_Version(), "Windows 2000", false) == 0 | Operators.CompareString(Common.OS_Version(), "Windows XP", false) == 0 | Operators.CompareString(Common.OS_Version(), "Windows Server 2003", false) == 0 | Operators.CompareString(Common.OS_Version(), "Windows Vista", false) == 0)
 			{
 				// On these versions all three values sit under one key, opened once per read.
-				registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
 				try
 				{
+					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
 					text = Conversions.ToString(registryKey.GetValue("MaxMTU", ""));
+					registryKey.Close();
 				}
 				catch (Exception projectError4)
 				{
@@ -423,10 +426,11 @@ namespace NETSpeedBoost6
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
-				registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
 				try
 				{
+					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
 					text2 = Conversions.ToString(registryKey.GetValue("DefaultRcvWindow", ""));
+					registryKey.Close();
 				}
 				catch (Exception projectError5)
 				{
@@ -435,9 +439,9 @@ namespace NETSpeedBoost6
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
-				registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
 				try
 				{
+					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
 					text3 = Conversions.ToString(registryKey.GetValue("DefaultTTL", ""));
 				}
 				catch (Exception projectError6)
@@ -448,8 +452,8 @@ namespace NETSpeedBoost6
 					ProjectData.ClearProjectError();
 				}
 			}
-			// Only the last key assigned is closed; it stays null only when neither version branch
-			// matched.
+			// The last key assigned is closed here, the reads before it closed their own; it stays
+			// null only when neither version branch matched.
 			if (registryKey != null)
 			{
 				registryKey.Close();
@@ -472,9 +476,19 @@ namespace NETSpeedBoost6
 			}
 			// IsNumeric can accept text such as "1.5" that ToInteger then rounds (to 2, with
 			// banker's rounding for halves), or values beyond Int32 range that make ToInteger
-			// throw here. The receive window alone goes as a double. The last argument is passed
-			// as false.
-			Common.ApplyOptimization(Conversions.ToInteger(TextBox1.Text), Conversions.ToDouble(TextBox2.Text), Conversions.ToInteger(TextBox3.Text), false);
+			// throw; those get the same message and the dialog stays open. The receive window
+			// alone goes as a double. The last argument is passed as false.
+			try
+			{
+				Common.ApplyOptimization(Conversions.ToInteger(TextBox1.Text), Conversions.ToDouble(TextBox2.Text), Conversions.ToInteger(TextBox3.Text), false);
+			}
+			catch (OverflowException projectError)
+			{
+				ProjectData.SetProjectError(projectError);
+				Interaction.MsgBox("The networking values can only be numeric, please revise the numbers and try again.", MsgBoxStyle.Information, "Error");
+				ProjectData.ClearProjectError();
+				return;
+			}
 			// Closes only after ApplyOptimization returns; if it throws, the dialog stays open.
 			Close();
 		}
