@@ -351,9 +351,9 @@ namespace NETSpeedBoost6
 
 		private void frmconfigure_Load(object sender, EventArgs e)
 		{
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string mtu = "";
+			string receiveWindow = "";
+			string ttl = "";
 			RegistryKey registryKey = null;
 			// Exact, case-sensitive match on the strings Common.OS_Version returns; any other
 			// result, including later Windows versions, matches neither branch, so all three boxes
@@ -368,13 +368,12 @@ namespace NETSpeedBoost6
 					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Class\\NetTrans\\0001", true);
 					// A missing value yields the empty default, not an error, so the box shows
 					// blank and OK will refuse it.
-					text = Conversions.ToString(registryKey.GetValue("MaxMTU", ""));
+					mtu = Conversions.ToString(registryKey.GetValue("MaxMTU", ""));
 					registryKey.Close();
 				}
 				catch (Exception projectError)
 				{
 					ProjectData.SetProjectError(projectError);
-					Exception ex = projectError;
 					// Each of the three reads has its own try block, so one failure shows a
 					// message but the other values are still read; up to three identical boxes can
 					// appear in a row.
@@ -386,13 +385,12 @@ namespace NETSpeedBoost6
 				try
 				{
 					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\VxD\\MSTCP", true);
-					text2 = Conversions.ToString(registryKey.GetValue("DefaultRcvWindow", ""));
+					receiveWindow = Conversions.ToString(registryKey.GetValue("DefaultRcvWindow", ""));
 					registryKey.Close();
 				}
-				catch (Exception projectError2)
+				catch (Exception projectError)
 				{
-					ProjectData.SetProjectError(projectError2);
-					Exception ex2 = projectError2;
+					ProjectData.SetProjectError(projectError);
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
@@ -400,12 +398,11 @@ namespace NETSpeedBoost6
 				try
 				{
 					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\VxD\\MSTCP", true);
-					text3 = Conversions.ToString(registryKey.GetValue("DefaultTTL", ""));
+					ttl = Conversions.ToString(registryKey.GetValue("DefaultTTL", ""));
 				}
-				catch (Exception projectError3)
+				catch (Exception projectError)
 				{
-					ProjectData.SetProjectError(projectError3);
-					Exception ex3 = projectError3;
+					ProjectData.SetProjectError(projectError);
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
@@ -416,38 +413,35 @@ namespace NETSpeedBoost6
 				try
 				{
 					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
-					text = Conversions.ToString(registryKey.GetValue("MaxMTU", ""));
+					mtu = Conversions.ToString(registryKey.GetValue("MaxMTU", ""));
 					registryKey.Close();
 				}
-				catch (Exception projectError4)
+				catch (Exception projectError)
 				{
-					ProjectData.SetProjectError(projectError4);
-					Exception ex4 = projectError4;
+					ProjectData.SetProjectError(projectError);
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
 				try
 				{
 					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
-					text2 = Conversions.ToString(registryKey.GetValue("DefaultRcvWindow", ""));
+					receiveWindow = Conversions.ToString(registryKey.GetValue("DefaultRcvWindow", ""));
 					registryKey.Close();
 				}
-				catch (Exception projectError5)
+				catch (Exception projectError)
 				{
-					ProjectData.SetProjectError(projectError5);
-					Exception ex5 = projectError5;
+					ProjectData.SetProjectError(projectError);
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
 				try
 				{
 					registryKey = Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Services\\Tcpip\\Parameters", true);
-					text3 = Conversions.ToString(registryKey.GetValue("DefaultTTL", ""));
+					ttl = Conversions.ToString(registryKey.GetValue("DefaultTTL", ""));
 				}
-				catch (Exception projectError6)
+				catch (Exception projectError)
 				{
-					ProjectData.SetProjectError(projectError6);
-					Exception ex6 = projectError6;
+					ProjectData.SetProjectError(projectError);
 					Interaction.MsgBox("There was an error opening one of the required registry keys.\r\nPlease ensure your account has administrative right and try again.", MsgBoxStyle.Information, "Error");
 					ProjectData.ClearProjectError();
 				}
@@ -459,9 +453,9 @@ namespace NETSpeedBoost6
 				registryKey.Close();
 			}
 			// Values are shown as read, with no range check; an absent value leaves the box empty.
-			TextBox1.Text = text;
-			TextBox2.Text = text2;
-			TextBox3.Text = text3;
+			TextBox1.Text = mtu;
+			TextBox2.Text = receiveWindow;
+			TextBox3.Text = ttl;
 		}
 
 		private void Button1_Click(object sender, EventArgs e)
