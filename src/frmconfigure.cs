@@ -214,15 +214,15 @@ namespace NETSpeedBoost6
 			{
 				// Handler is detached from the old button before swapping, so reassigning the
 				// control never leaves a double subscription.
-				EventHandler value2 = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -238,15 +238,15 @@ namespace NETSpeedBoost6
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button2_Click;
+				EventHandler handler = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value2;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value2;
+					_Button2.Click += handler;
 				}
 			}
 		}
