@@ -133,8 +133,7 @@ namespace NETSpeedBoost6
             }
             else
             {
-                object obj2 = Microsoft.VisualBasic.Interaction.MsgBox("Please note that this function is only recommended for people with expert knowledge in Windows network settings.\r\nPoorly adjusted values can potentially result in a significant slow down in network/Internet performance.\r\n\r\nAre you sure you want to continue?", Microsoft.VisualBasic.MsgBoxStyle.YesNo | Microsoft.VisualBasic.MsgBoxStyle.Critical | Microsoft.VisualBasic.MsgBoxStyle.Question, "Expert Mode");
-                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(obj2, Microsoft.VisualBasic.MsgBoxResult.Yes, false))
+                if (Microsoft.VisualBasic.Interaction.MsgBox("Please note that this function is only recommended for people with expert knowledge in Windows network settings.\r\nPoorly adjusted values can potentially result in a significant slow down in network/Internet performance.\r\n\r\nAre you sure you want to continue?", Microsoft.VisualBasic.MsgBoxStyle.YesNo | Microsoft.VisualBasic.MsgBoxStyle.Critical | Microsoft.VisualBasic.MsgBoxStyle.Question, "Expert Mode") == Microsoft.VisualBasic.MsgBoxResult.Yes)
                 {
                     NETSpeedBoost6.My.MyProject.Forms.frmconfigure.ShowDialog();
                 }
