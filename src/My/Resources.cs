@@ -31,7 +31,7 @@ namespace NETSpeedBoost6.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("Expert_copy"));
+                return (Bitmap)ResourceManager.GetObject("Expert_copy");
             }
         }
 
@@ -39,7 +39,7 @@ namespace NETSpeedBoost6.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("ExpertH_copy"));
+                return (Bitmap)ResourceManager.GetObject("ExpertH_copy");
             }
         }
 
@@ -47,7 +47,7 @@ namespace NETSpeedBoost6.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("NETMain_copy"));
+                return (Bitmap)ResourceManager.GetObject("NETMain_copy");
             }
         }
 
@@ -55,7 +55,7 @@ namespace NETSpeedBoost6.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("OptimizeNowButton_copy"));
+                return (Bitmap)ResourceManager.GetObject("OptimizeNowButton_copy");
             }
         }
 
@@ -63,7 +63,7 @@ namespace NETSpeedBoost6.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("OptimizeNowButtonH_copy"));
+                return (Bitmap)ResourceManager.GetObject("OptimizeNowButtonH_copy");
             }
         }
     }
